@@ -1,6 +1,7 @@
 // Stand-in for the FEMTET automation server, a Windows COM server that these machines lack.
 // It keeps the open project's file and computes no field; it has no GUI and no dialogs.
 using System;
+using System.Diagnostics.CodeAnalysis;
 using System.IO;
 using FEMTET;
 
@@ -28,6 +29,12 @@ namespace Stubs {
             return false;
         }
 
+        [MemberNotNullWhen(true, nameof(project))]
+        bool ProjectOpen() => project != null || Fail("no project is open");
+
+        bool MayWrite(string file, bool bForce) =>
+            bForce || !File.Exists(file) || Fail($"{file} already exists");
+
         public bool OpenPDT(string pdtFile, bool bOpenWithGUI) {
             if (!File.Exists(pdtFile)) return Fail($"{pdtFile} does not exist");
             project = Path.GetFullPath(pdtFile);
@@ -35,22 +42,21 @@ namespace Stubs {
         }
 
         public bool NewProject(string ProjectFile, bool bForce) {
-            if (File.Exists(ProjectFile) && !bForce) return Fail($"{ProjectFile} already exists");
+            if (!MayWrite(ProjectFile, bForce)) return false;
             File.WriteAllBytes(ProjectFile, []);
             return OpenPDT(ProjectFile, false);
         }
 
-        public bool Solve() => project != null || Fail("no project is open");
+        public bool Solve() => ProjectOpen();
 
         public bool SavePDT(string pdtFile, bool bForce) {
-            if (project == null) return Fail("no project is open");
-            if (File.Exists(pdtFile) && !bForce) return Fail($"{pdtFile} already exists");
+            if (!ProjectOpen() || !MayWrite(pdtFile, bForce)) return false;
             File.Copy(project, pdtFile, true);
             return true;
         }
 
         public bool SaveDataBase() {
-            if (project == null) return Fail("no project is open");
+            if (!ProjectOpen()) return false;
             File.WriteAllBytes(project, File.ReadAllBytes(project));
             return true;
         }

@@ -32,7 +32,8 @@ public class InteropTests {
     [Fact]
     public void EnumValuesKeepTheirNumbersAndBits() {
         Assert.Equal(new[] { 0, 1, 2 }, new[] { OPEN_METHOD_T.NORMAL_C, OPEN_METHOD_T.ABC_C, OPEN_METHOD_T.PML_C }.Select(v => (int)v));
-        var bits = System.Enum.GetValues<SOLVER_T>().Where(v => v != SOLVER_T.SOLVER_NONE_C).Select(v => (int)v).ToList();
+        var bits = System.Enum.GetNames<SOLVER_T>().Where(n => n != nameof(SOLVER_T.SOLVER_NONE_C))
+            .Select(n => (int)System.Enum.Parse<SOLVER_T>(n)).ToList();
         Assert.Equal(0, (int)SOLVER_T.SOLVER_NONE_C);
         Assert.All(bits, b => Assert.True(b != 0 && (b & (b - 1)) == 0, $"{b:X} is not one bit"));
         Assert.Equal(bits.Count, bits.Distinct().Count());
