@@ -1,8 +1,5 @@
-using FEMTET;
-using System;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
-
 
 namespace FEMTET {
     /// <summary>
