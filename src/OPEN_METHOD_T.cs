@@ -6,7 +6,6 @@ namespace FEMTET {
     /// server's type.
     /// </summary>
     [TypeIdentifier("7d1a10d9-22ce-4ede-80fb-26a1e307d9fa", "FEMTET.OPEN_METHOD_T")]
-
     public enum OPEN_METHOD_T : int {
         /// <summary>
         /// Values are passed to the server as plain ints, so they must not be renumbered.

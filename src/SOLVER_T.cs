@@ -7,7 +7,6 @@ namespace FEMTET {
     /// bit, or combined masks become ambiguous.
     /// </summary>
     [TypeIdentifier("7d1a10d9-22ce-4ede-80fb-26a1e307d9fa", "FEMTET.SOLVER_T")]
-
     public enum SOLVER_T : int {
         SOLVER_NONE_C = 0,
 
@@ -31,19 +30,19 @@ namespace FEMTET {
 
         SYZ_C = 0x1000,
 
-        PASCAL_C = 0x02000,
+        PASCAL_C = 0x2000,
 
         GAL_LIFE_C = 0x4000,
 
-        USER_DEFINE_C = 0x08000,
+        USER_DEFINE_C = 0x8000,
 
-        LUVENS_C = 0x010000,
+        LUVENS_C = 0x10000,
 
-        RAY_STATIC_C = 0x020000,
+        RAY_STATIC_C = 0x20000,
 
-        NEUTRAL_C = 0x040000,
+        NEUTRAL_C = 0x40000,
 
-        BERNOULLI_C = 0x080000,
+        BERNOULLI_C = 0x80000,
 
         GAL_STATIC_C = 0x100000,
 
